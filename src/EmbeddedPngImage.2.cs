@@ -13,7 +13,7 @@ namespace EmbeddedImages
     /// It declares no constructor and no fields, so creating an instance costs nothing and every
     /// instance behaves the same. The only data it carries is the literal inside GetPngDataUri.
     /// </summary>
-    class EmbeddedPngImage
+    partial class EmbeddedPngImage
     {
         /// <summary>
         /// Returns the complete data URI: the "data:" scheme, the "image/png" media type, the

@@ -25,7 +25,7 @@ namespace EmbeddedImages
     /// Has no fields, so any instance gives the same result, and GetInlineStyleTag can be called
     /// any number of times.
     /// </summary>
-    class EmbeddedPngImage
+    partial class EmbeddedPngImage
     {
         /// <summary>
         /// Returns the stylesheet enclosed in style tags, and the result is never null or empty.
