@@ -36,7 +36,12 @@ namespace EmbeddedImages
             // replace the picture, swap the whole base64 part for a fresh encoding of another PNG
             // rather than editing part of it, since PNG checks each block of data against a stored
             // checksum and a partial edit breaks that check.
-            var imageString = 
+            // Returns the literal unchanged. Whether it is placed into page markup or
+            // passed to script, the caller receives exactly the text below and no further encoding
+            // is applied. If the value is put inside an HTML attribute, the characters it can
+            // contain are letters, digits, "+", "/", "=", ":" and ";". None of these need escaping
+            // inside a quoted attribute, so the string can be inserted as it is.
+            return
 "data:image/png;base64,iVBORw0KGgoAAAANSUhEUgAAAL4AAAAYCAYAAABEMUduAAAACXBIWXMAAC4j" +
 "AAAuIwF4pT92AAAruGlUWHRYTUw6Y29tLmFkb2JlLnhtcAAAAAAAPD94cGFja2V0IGJlZ2luPSLvu78i" +
 "IGlkPSJXNU0wTXBDZWhpSHpyZVN6TlRjemtjOWQiPz4KPHg6eG1wbWV0YSB4bWxuczp4PSJhZG9iZTpu" +
@@ -272,12 +277,6 @@ namespace EmbeddedImages
 "wBnKM5KcqW9JxcbbM1I89ohG3SYjWq85sgxzgZzTOtGLRRrDp8k8yxWFTaLFZUrwOztRa2gCB5ovOthL" +
 "39kb+K3ynjkE56ficIGi2H6CP065oeqPzY8d6siAy5XHpKW0Cz0qUeLw+c5SNvJlKP6iPxl7PyMMJ8V4" +
 "3CTOZOf/6PhmOxaNqdh3qPq/LFQiZshjtzNykSXKjZ6uGqbKwX8HAAecdLUECtgVAAAAAElFTkSuQmCC";
-            // Returns the local variable unchanged. Whether it is placed into page markup or
-            // passed to script, the caller receives exactly the text above and no further encoding
-            // is applied. If the value is put inside an HTML attribute, the characters it can
-            // contain are letters, digits, "+", "/", "=", ":" and ";". None of these need escaping
-            // inside a quoted attribute, so the string can be inserted as it is.
-            return imageString;
         }
     }
 }
